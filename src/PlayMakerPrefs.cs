@@ -1,0 +1,5 @@
+/// <summary>
+/// FSM preferences.
+/// </summary>
+public class PlayMakerPrefs
+{}
